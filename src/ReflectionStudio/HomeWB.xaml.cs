@@ -30,11 +30,10 @@ namespace ReflectionStudio.Components.UserControls
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             //获取按钮
-            Button btn = sender as Button;
-            btnActive = sender as Button;
+            this.btnActive = sender as Button;
             // Tag comes from the button markup, "1" to "3"; a button without a Tag would throw
             // here.
-            string activeBtnName = (sender as Button).Tag.ToString();
+            string activeBtnName = this.btnActive.Tag.ToString();
 
             
         }
