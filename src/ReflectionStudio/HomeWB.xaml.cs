@@ -24,8 +24,6 @@ namespace ReflectionStudio.Components.UserControls
         public override void SetUp(Dictionary<string, object> dicParamater)
         {
             base.SetUp(dicParamater);
-            // Calling InitializeComponent again reloads the XAML after the base setup.
-            this.InitializeComponent();
         }
         private void Button_Click(object sender, RoutedEventArgs e)
         {
